@@ -1,0 +1,87 @@
+namespace CALVOBEX.Torsatra.Model.V2_2 {
+    using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:ean.ucc:gdsn:2")]
+    public class PackagingTypeType : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private string packagingTypeCodeField;
+        
+        private string packagingTypeDescriptionField;
+        
+        private MeasurementValueType packagingWeightField;
+
+        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string packagingTypeCode {
+            get {
+                return this.packagingTypeCodeField;
+            }
+            set {
+                this.packagingTypeCodeField = value;
+                this.RaisePropertyChanged("packagingTypeCode");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string packagingTypeDescription {
+            get {
+                return this.packagingTypeDescriptionField;
+            }
+            set {
+                this.packagingTypeDescriptionField = value;
+                this.RaisePropertyChanged("packagingTypeDescription");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public MeasurementValueType packagingWeight {
+            get {
+                return this.packagingWeightField;
+            }
+            set {
+                this.packagingWeightField = value;
+                this.RaisePropertyChanged("packagingWeight");
+            }
+        }
+
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
+            add {
+                System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent2;
+                System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent3 = this.PropertyChangedEvent;
+                do {
+                    PropertyChangedEvent2 = PropertyChangedEvent3;
+                    System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent4 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(PropertyChangedEvent2, value)));
+                    PropertyChangedEvent3 = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, PropertyChangedEvent4, PropertyChangedEvent2);
+                }
+                while ((object.ReferenceEquals(PropertyChangedEvent3, PropertyChangedEvent2) == false));
+            }
+            remove {
+                System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent2;
+                System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent3 = this.PropertyChangedEvent;
+                do {
+                    PropertyChangedEvent2 = PropertyChangedEvent3;
+                    System.ComponentModel.PropertyChangedEventHandler PropertyChangedEvent4 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(PropertyChangedEvent2, value)));
+                    PropertyChangedEvent3 = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, PropertyChangedEvent4, PropertyChangedEvent2);
+                }
+                while ((object.ReferenceEquals(PropertyChangedEvent3, PropertyChangedEvent2) == false));
+            }
+        }
+
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedEvent;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace GS1Code {
+    
+    
+    public enum DateOnPackagingFormatTypeCode {
+        
+        CALENDAR_DATE,
+        
+        ORDINAL_DATE,
+    }
+}

@@ -1,0 +1,12 @@
+namespace GS1Code {
+    
+    
+    public enum DetachableSpeakerTypeCode {
+        
+        NOT_APPLICABLE,
+        
+        WIRED,
+        
+        WIRELESS,
+    }
+}

@@ -1,0 +1,14 @@
+namespace GS1Code {
+    
+    
+    public enum DigitalisationLevelTypeCode {
+        
+        AAD,
+        
+        ADD,
+        
+        DDD,
+        
+        DTS,
+    }
+}

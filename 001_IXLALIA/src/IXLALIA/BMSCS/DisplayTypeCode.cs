@@ -1,0 +1,16 @@
+namespace GS1Code {
+    
+    
+    public enum DisplayTypeCode {
+        
+        FDR,
+        
+        FND,
+        
+        SDR,
+        
+        SND,
+        
+        UNS,
+    }
+}

@@ -1,0 +1,12 @@
+namespace GS1Code {
+    
+    
+    public enum DocumentActionEnumeration {
+        
+        ADD,
+        
+        CHANGE_BY_REFRESH,
+        
+        DELETE,
+    }
+}

@@ -1,0 +1,12 @@
+namespace GS1Code {
+    
+    
+    public enum DocumentStatusEnumeration {
+        
+        ADDITIONAL_TRANSMISSION,
+        
+        COPY,
+        
+        ORIGINAL,
+    }
+}

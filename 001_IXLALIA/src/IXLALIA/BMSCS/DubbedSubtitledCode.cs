@@ -1,0 +1,12 @@
+namespace GS1Code {
+    
+    
+    public enum DubbedSubtitledCode {
+        
+        BOTH,
+        
+        DUBBED,
+        
+        SUBTITLED,
+    }
+}

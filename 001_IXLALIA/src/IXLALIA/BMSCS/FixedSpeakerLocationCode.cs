@@ -1,0 +1,14 @@
+namespace GS1Code {
+    
+    
+    public enum FixedSpeakerLocationCode {
+        
+        BOTTOM,
+        
+        FRONT,
+        
+        NOT_APPLICABLE,
+        
+        SIDE,
+    }
+}

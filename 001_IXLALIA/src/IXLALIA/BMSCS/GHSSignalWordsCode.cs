@@ -1,0 +1,10 @@
+namespace GS1Code {
+    
+    
+    public enum GHSSignalWordsCode {
+        
+        DANGER,
+        
+        WARNING,
+    }
+}

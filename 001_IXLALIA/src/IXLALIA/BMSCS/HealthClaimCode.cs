@@ -1,0 +1,8 @@
+namespace GS1Code {
+    
+    
+    public enum HealthClaimCode {
+        
+        PROBIOTICS,
+    }
+}

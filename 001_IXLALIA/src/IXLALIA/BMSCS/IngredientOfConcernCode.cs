@@ -1,0 +1,10 @@
+namespace GS1Code {
+    
+    
+    public enum IngredientOfConcernCode {
+        
+        IODISED_SALT,
+        
+        RAW_MILK,
+    }
+}

@@ -1,0 +1,14 @@
+namespace GS1Code {
+    
+    
+    public enum ItemDepictionCode {
+        
+        ASSEMBLED,
+        
+        GIFT_WRAPPED,
+        
+        OTHER,
+        
+        UNSPECIFIED,
+    }
+}

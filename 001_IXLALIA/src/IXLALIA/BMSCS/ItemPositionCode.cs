@@ -1,0 +1,16 @@
+namespace GS1Code {
+    
+    
+    public enum ItemPositionCode {
+        
+        HELD,
+        
+        LIMBO,
+        
+        OTHER,
+        
+        PROPPED,
+        
+        UNSPECIFIED,
+    }
+}

@@ -1,0 +1,12 @@
+namespace GS1Code {
+    
+    
+    public enum LevelOfContainmentCode {
+        
+        CONTAINS,
+        
+        FREE_FROM,
+        
+        MAY_CONTAIN,
+    }
+}

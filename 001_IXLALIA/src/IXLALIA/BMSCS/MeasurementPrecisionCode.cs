@@ -1,0 +1,12 @@
+namespace GS1Code {
+    
+    
+    public enum MeasurementPrecisionCode {
+        
+        APPROXIMATELY,
+        
+        EXACT,
+        
+        LESS_THAN,
+    }
+}

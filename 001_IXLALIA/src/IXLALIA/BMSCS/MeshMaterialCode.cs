@@ -1,0 +1,12 @@
+namespace GS1Code {
+    
+    
+    public enum MeshMaterialCode {
+        
+        CPVC,
+        
+        PVC,
+        
+        STAINLESS_STEEL,
+    }
+}

@@ -1,0 +1,79 @@
+namespace CALVOBEX.Torsatra.Model.V2_2 {
+    using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:ean.ucc:gdsn:2")]
+    [System.Xml.Serialization.XmlRootAttribute("catalogueItemNotification", Namespace="urn:ean.ucc:gdsn:2", IsNullable=false)]
+    public class CatalogueItemNotificationType : DocumentType {
+        
+        private CatalogueItemType catalogueItemField;
+        
+        private EntityIdentificationType catalogueItemNotificationIdentificationField;
+        
+        private ExtensionType extensionField;
+        
+        private bool isReloadField;
+        
+        [System.Xml.Serialization.XmlAttribute("schemaLocation", Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="http://www.w3.org/2001/XMLSchema-instance")]
+        public string xsiSchemaLocation = "urn:ean.ucc:2  http://www.gs1globalregistry.net/2.2/schemas/CatalogueItemNotific" +
+            "ationProxy.xsd";
+        
+        public override string ToString() {
+            return "CatalogueItemNotification";
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public CatalogueItemType catalogueItem {
+            get {
+                return this.catalogueItemField;
+            }
+            set {
+                this.catalogueItemField = value;
+                this.RaisePropertyChanged("catalogueItem");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public EntityIdentificationType catalogueItemNotificationIdentification {
+            get {
+                return this.catalogueItemNotificationIdentificationField;
+            }
+            set {
+                this.catalogueItemNotificationIdentificationField = value;
+                this.documentIdentification = value;
+                this.RaisePropertyChanged("catalogueItemNotificationIdentification");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public ExtensionType extension {
+            get {
+                return this.extensionField;
+            }
+            set {
+                this.extensionField = value;
+                this.RaisePropertyChanged("extension");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public bool isReload {
+            get {
+                return this.isReloadField;
+            }
+            set {
+                this.isReloadField = value;
+                this.RaisePropertyChanged("isReload");
+            }
+        }
+    }
+}

@@ -1,0 +1,11 @@
+namespace GS1Code {
+    
+    
+    
+    public enum SurfaceOfCheeseAtEndOfRipeningCode {
+        
+        NO_RIND,
+        
+        RIND,
+    }
+}

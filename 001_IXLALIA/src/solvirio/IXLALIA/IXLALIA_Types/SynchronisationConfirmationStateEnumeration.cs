@@ -1,0 +1,15 @@
+namespace GS1Code {
+    
+    
+    
+    public enum SynchronisationConfirmationStateEnumeration {
+        
+        RECEIVED,
+        
+        REJECTED,
+        
+        REVIEW,
+        
+        SYNCHRONISED,
+    }
+}

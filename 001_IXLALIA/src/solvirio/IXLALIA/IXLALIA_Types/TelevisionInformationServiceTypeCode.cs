@@ -1,0 +1,15 @@
+namespace GS1Code {
+    
+    
+    
+    public enum TelevisionInformationServiceTypeCode {
+        
+        ANTIOPE,
+        
+        FASTEXT,
+        
+        TELETEXT,
+        
+        TELIDON,
+    }
+}

@@ -1,0 +1,13 @@
+namespace GS1Code {
+    
+    
+    
+    public enum TemperatureMeasurementUnitCode {
+        
+        CEL,
+        
+        FAH,
+        
+        KEL,
+    }
+}

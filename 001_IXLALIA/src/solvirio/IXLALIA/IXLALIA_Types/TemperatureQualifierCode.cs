@@ -1,0 +1,13 @@
+namespace GS1Code {
+    
+    
+    
+    public enum TemperatureQualifierCode {
+        
+        DELIVERY_TO_DISTRIBUTION_CENTRE,
+        
+        STORAGE_HANDLING,
+        
+        TRANSPORTATION,
+    }
+}

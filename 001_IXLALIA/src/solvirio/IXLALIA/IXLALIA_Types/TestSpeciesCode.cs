@@ -1,0 +1,15 @@
+namespace GS1Code {
+    
+    
+    
+    public enum TestSpeciesCode {
+        
+        MOUSE,
+        
+        OTHER,
+        
+        RABBIT,
+        
+        RAT,
+    }
+}

@@ -1,0 +1,15 @@
+namespace GS1Code {
+    
+    
+    
+    public enum TradeItemTemperatureConditionTypeCode {
+        
+        DEEP_FROZEN,
+        
+        FRESH,
+        
+        FROZEN,
+        
+        THAWED,
+    }
+}

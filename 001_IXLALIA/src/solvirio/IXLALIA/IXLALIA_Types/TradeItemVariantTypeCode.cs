@@ -1,0 +1,11 @@
+namespace GS1Code {
+    
+    
+    
+    public enum TradeItemVariantTypeCode {
+        
+        FLAVOUR,
+        
+        SCENT,
+    }
+}

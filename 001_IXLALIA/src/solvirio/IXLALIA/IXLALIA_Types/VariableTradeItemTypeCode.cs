@@ -1,0 +1,11 @@
+namespace GS1Code {
+    
+    
+    
+    public enum VariableTradeItemTypeCode {
+        
+        LOOSE,
+        
+        PRE_PACKED,
+    }
+}

@@ -1,0 +1,11 @@
+namespace GS1Code {
+    
+    
+    
+    public enum WeekendDayEnumeration {
+        
+        SATURDAY,
+        
+        SUNDAY,
+    }
+}

@@ -1,0 +1,13 @@
+namespace GS1Code {
+    
+    
+    
+    public enum WorkingPressureRatingClassCode {
+        
+        CWP,
+        
+        SWP,
+        
+        WWP,
+    }
+}
