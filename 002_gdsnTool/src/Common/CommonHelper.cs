@@ -1,7 +1,5 @@
-using IXLALIA.Data;
-using IXLALIA.Model;
+using CALVOBEX.Torsatra.Model.V3_1;
 using gdsnPlusin.Common;
-using gdsnPlusin.Entity;
 using gdsnPlusin.Properties;
 using System;
 using System.Collections.Generic;
@@ -156,6 +154,29 @@ namespace gdsnPlusin.Common
             }
             list.AddRange(addlist);
             return list;
+        }
+
+        /// <summary>
+        /// 产品转为目录项，子项挂在其父项下，返回最上层的目录项
+        /// </summary>
+        public override List<CatalogueItemType> ConvertToItemList(out string messageInfo)
+        {
+            List<Ms_Producr> list = ConvertSheetToModel(out messageInfo);
+            Dictionary<string, CatalogueItemType> items = new Dictionary<string, CatalogueItemType>();
+            foreach (var item in list)
+            {
+                items[item.ItemLabel] = CreateCatalogueItem(item.ItemLabel, item.ItargetCode, item.Igpc, item.Gln);
+            }
+            List<string> childGtins = new List<string>();
+            foreach (var item in list.Where(obj => obj.ChildrenTradeItems != null))
+            {
+                foreach (var child in item.ChildrenTradeItems)
+                {
+                    AddChildItem(items[item.ItemLabel], items[child.Key], child.Value);
+                    childGtins.Add(child.Key);
+                }
+            }
+            return items.Where(obj => !childGtins.Contains(obj.Key)).Select(obj => obj.Value).ToList();
         }
 
         private bool VerifyModelInfo(Ms_Producr ms,out string messageInfo)

@@ -1588,5 +1588,124 @@ namespace gdsnPlusin.Common
 			get{return quantityOfTradeItemsPerPalletLayer;} 
 			set{quantityOfTradeItemsPerPalletLayer = value;} 
 		}
+		
+		private string walMartBatteryType;
+		public string WalMartBatteryType
+		{ 
+			get{return walMartBatteryType;} 
+			set{walMartBatteryType = value;} 
+		}
+		
+		private string walMartChemicalNotForConsumer;
+		public string WalMartChemicalNotForConsumer
+		{ 
+			get{return walMartChemicalNotForConsumer;} 
+			set{walMartChemicalNotForConsumer = value;} 
+		}
+		
+		private string walMartCertificationAgency;
+		public string WalMartCertificationAgency
+		{ 
+			get{return walMartCertificationAgency;} 
+			set{walMartCertificationAgency = value;} 
+		}
+		
+		private string walMartCertificationStandard;
+		public string WalMartCertificationStandard
+		{ 
+			get{return walMartCertificationStandard;} 
+			set{walMartCertificationStandard = value;} 
+		}
+		
+		private string walMartCertificationValue;
+		public string WalMartCertificationValue
+		{ 
+			get{return walMartCertificationValue;} 
+			set{walMartCertificationValue = value;} 
+		}
+		
+		private string walMartContainPropellant;
+		public string WalMartContainPropellant
+		{ 
+			get{return walMartContainPropellant;} 
+			set{walMartContainPropellant = value;} 
+		}
+		
+		private string walMartContainPesticide;
+		public string WalMartContainPesticide
+		{ 
+			get{return walMartContainPesticide;} 
+			set{walMartContainPesticide = value;} 
+		}
+		
+		private string walMartFeatureBenefit;
+		public string WalMartFeatureBenefit
+		{ 
+			get{return walMartFeatureBenefit;} 
+			set{walMartFeatureBenefit = value;} 
+		}
+		
+		private string walMartMarketingMessage;
+		public string WalMartMarketingMessage
+		{ 
+			get{return walMartMarketingMessage;} 
+			set{walMartMarketingMessage = value;} 
+		}
+		
+		private string walMartLationCode;
+		public string WalMartLationCode
+		{ 
+			get{return walMartLationCode;} 
+			set{walMartLationCode = value;} 
+		}
+		
+		private string walMartRecieptDescription;
+		public string WalMartRecieptDescription
+		{ 
+			get{return walMartRecieptDescription;} 
+			set{walMartRecieptDescription = value;} 
+		}
+		
+		private string walMartSigningDesc;
+		public string WalMartSigningDesc
+		{ 
+			get{return walMartSigningDesc;} 
+			set{walMartSigningDesc = value;} 
+		}
+		
+		private string walMartMinimumtradeItemLifeSpanFromArrival;
+		public string WalMartMinimumtradeItemLifeSpanFromArrival
+		{ 
+			get{return walMartMinimumtradeItemLifeSpanFromArrival;} 
+			set{walMartMinimumtradeItemLifeSpanFromArrival = value;} 
+		}
+		
+		private string walMartAlternateItemID;
+		public string WalMartAlternateItemID
+		{ 
+			get{return walMartAlternateItemID;} 
+			set{walMartAlternateItemID = value;} 
+		}
+		
+		private string walMartROHSCompliant;
+		public string WalMartROHSCompliant
+		{ 
+			get{return walMartROHSCompliant;} 
+			set{walMartROHSCompliant = value;} 
+		}
+		
+		private string walMartAVariableUnit;
+		public string WalMartAVariableUnit
+		{ 
+			get{return walMartAVariableUnit;} 
+			set{walMartAVariableUnit = value;} 
+		}
+		
+		private string walMartShelfLifeDays;
+		public string WalMartShelfLifeDays
+		{ 
+			get{return walMartShelfLifeDays;} 
+			set{walMartShelfLifeDays = value;} 
+		}
 	}
 }

@@ -541,6 +541,52 @@ namespace gdsnPlusin.Common
         }
 
         /// <summary>
+        /// 生成一个3.1目录项：GTIN、目标市场、GPC分类、信息提供方GLN
+        /// </summary>
+        protected CatalogueItemType CreateCatalogueItem(string gtin, string targetCode, string gpc, string gln)
+        {
+            TradeItemType tradeItem = new TradeItemType();
+            tradeItem.gtin = gtin;
+            tradeItem.targetMarket = new TargetMarketType();
+            tradeItem.targetMarket.targetMarketCountryCode = new CountryCodeType();
+            tradeItem.targetMarket.targetMarketCountryCode.Value = targetCode;
+            tradeItem.gdsnTradeItemClassification = new GDSNTradeItemClassificationType();
+            tradeItem.gdsnTradeItemClassification.gpcCategoryCode = gpc;
+            tradeItem.informationProviderOfTradeItem = new InformationProviderType();
+            tradeItem.informationProviderOfTradeItem.gln = gln;
+            CatalogueItemType item = new CatalogueItemType();
+            item.tradeItem = tradeItem;
+            return item;
+        }
+
+        /// <summary>
+        /// 给目录项添加下一层的子项及其数量
+        /// </summary>
+        protected void AddChildItem(CatalogueItemType parent, CatalogueItemType child, string quantity)
+        {
+            if (parent.tradeItem.nextLowerLevelTradeItemInformation == null)
+            {
+                parent.tradeItem.nextLowerLevelTradeItemInformation = new NextLowerLevelTradeItemInformationType();
+            }
+            NextLowerLevelTradeItemInformationType next = parent.tradeItem.nextLowerLevelTradeItemInformation;
+            ChildTradeItemType childTradeItem = new ChildTradeItemType();
+            childTradeItem.gtin = child.tradeItem.gtin;
+            childTradeItem.quantityOfNextLowerLevelTradeItem = quantity;
+            next.childTradeItem.Add(childTradeItem);
+            next.quantityOfChildren = next.childTradeItem.Count.ToString();
+            decimal total = 0;
+            foreach (ChildTradeItemType c in next.childTradeItem)
+            {
+                total += decimal.Parse(c.quantityOfNextLowerLevelTradeItem);
+            }
+            next.totalQuantityOfNextLowerLevelTradeItem = total.ToString();
+            CatalogueItemChildItemLinkType link = new CatalogueItemChildItemLinkType();
+            link.quantity = quantity;
+            link.catalogueItem = child;
+            parent.catalogueItemChildItemLink.Add(link);
+        }
+
+        /// <summary>
         /// 验证Sheet页内容是否正确
         /// </summary>
         public abstract bool VerifyWorksheetContent(out string messageInfo);

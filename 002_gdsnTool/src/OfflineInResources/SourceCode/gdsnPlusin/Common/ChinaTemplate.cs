@@ -389,6 +389,37 @@ namespace gdsnPlusin.Common
             }
             return model;
         }
+        /// <summary>
+        /// 每行转为一个目录项：单品、中包、外箱、托盘逐层包含
+        /// </summary>
+        public override List<CatalogueItemType> ConvertToItemList(out string messageInfo)
+        {
+            List<CatalogueItemType> items = new List<CatalogueItemType>();
+            foreach (Ms_Producr model in ConvertSheetToModel(out messageInfo))
+            {
+                CatalogueItemType top = CreateCatalogueItem(model.ItemLabel, model.ItargetCode, model.Igpc, model.Gln);
+                if (!String.IsNullOrEmpty(model.PackageLabel))
+                {
+                    CatalogueItemType package = CreateCatalogueItem(model.PackageLabel, model.PtargetCode, model.Pgpc, model.Gln);
+                    AddChildItem(package, top, model.TxtItemNumber);
+                    top = package;
+                }
+                if (!String.IsNullOrEmpty(model.CartonLabel))
+                {
+                    CatalogueItemType carton = CreateCatalogueItem(model.CartonLabel, model.CtargetCode, model.Cgpc, model.Gln);
+                    AddChildItem(carton, top, model.TxtPackageNumber);
+                    top = carton;
+                }
+                if (!String.IsNullOrEmpty(model.PalletLabel))
+                {
+                    CatalogueItemType pallet = CreateCatalogueItem(model.PalletLabel, model.PallettargetCode, model.Palletgpc, model.Gln);
+                    AddChildItem(pallet, top, model.PalletCaseNumber);
+                    top = pallet;
+                }
+                items.Add(top);
+            }
+            return items;
+        }
         //验证生成的model是否符合业务需求
         private bool VerifyModelInfo(Ms_Producr model, out string messageInfo)
         {
