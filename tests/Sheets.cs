@@ -1,5 +1,6 @@
 using System.IO;
 using System.Linq;
+using System.Runtime.CompilerServices;
 using calvobexPlusin;
 using gdsnPlusin.Common;
 using Microsoft.Office.Interop.Excel;
@@ -10,6 +11,14 @@ namespace Tests
     static class Sheets
     {
         public static readonly ThisAddIn AddIn = new ThisAddIn();
+
+        static Sheets()
+        {
+            // Under Mono, System.Web's HttpRuntime (the add-in's login and upload) hides the test's App.config from
+            // ConfigurationManager: have the add-in read its data-pool address and mail settings before that.
+            RuntimeHelpers.RunClassConstructor(typeof(MailHelp).TypeHandle);
+            RuntimeHelpers.RunClassConstructor(typeof(ThisAddIn).Assembly.GetType("calvobexPlusin.Properties.Resources").TypeHandle);
+        }
 
         public static Worksheet Open(string file, int row = 0, int col = 0, string value = null)
         {

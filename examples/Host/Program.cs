@@ -19,6 +19,22 @@ class Program
         gdsnPlusin.Properties.Settings.Default.gln = ConfigurationManager.AppSettings["gln"];
         ThisAddIn addIn = new ThisAddIn();
         string command = args.Length > 0 ? args[0] : "";
+        if (args.Length == 1 && command == "version")
+        {
+            Console.WriteLine(addIn.CheckVersion());
+            return 0;
+        }
+        if (args.Length == 3 && command == "login")
+        {
+            Console.WriteLine(addIn.Login(args[1], args[2]));
+            Console.WriteLine("username=" + gdsnPlusin.Properties.Settings.Default.username + " comEnname=" + gdsnPlusin.Properties.Settings.Default.comEnname);
+            return 0;
+        }
+        if (args.Length == 3 && command == "upload")
+        {
+            Console.WriteLine(addIn.Upload(addIn.CreateTemplate(Worksheet.Open(args[2]), args[1])));
+            return 0;
+        }
         if (args.Length == 3 && new[] { "check", "read", "items" }.Contains(command))
         {
             ExcelTemplate template = addIn.CreateTemplate(Worksheet.Open(args[2]), args[1]);
@@ -48,7 +64,7 @@ class Program
             }
             return 0;
         }
-        Console.WriteLine("usage: check|read|items china|hongkong FILE");
+        Console.WriteLine("usage: check|read|items|upload china|hongkong FILE | version | login USER PASSWORD");
         return 2;
     }
 }

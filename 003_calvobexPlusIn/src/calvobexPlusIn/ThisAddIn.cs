@@ -1,7 +1,11 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Threading;
+using System.Web;
 using CALVOBEX.Torsatra.Model.V3_1;
+using calvobexPlusin.Common;
+using calvobexPlusin.Properties;
 using CALVOBEX.Torsatra.WCF.Model.V3_1;
 using gdsnPlusin.Common;
 using Excel = Microsoft.Office.Interop.Excel;
@@ -74,6 +78,54 @@ namespace calvobexPlusin
         public List<CatalogueItemType> ConvertSheet(ExcelTemplate template, out string messageInfo)
         {
             return template.ConvertToItemList(out messageInfo);
+        }
+
+        /// <summary>
+        /// 检查更新按钮
+        /// </summary>
+        public string CheckVersion()
+        {
+            HttpHelper helper = new HttpHelper(new Uri(Resources.uri + "version"));
+            if (helper.IsNewVersion())
+            {
+                return "当前已是最新版本：" + helper.CurrentVersion;
+            }
+            return "有新版本或无法检查更新，当前版本：" + helper.CurrentVersion;
+        }
+
+        /// <summary>
+        /// 登录按钮：返回数据池的登录结果
+        /// </summary>
+        public string Login(string userName, string password)
+        {
+            HttpRuntime.Cache.Remove("errorInfo");
+            new HttpHelper(new Uri(Resources.uri)).UserLogin(new AccountInfo() { UserName = userName, Password = password });
+            return WaitForAnswer();
+        }
+
+        /// <summary>
+        /// 上传按钮：校验Sheet页，读取产品并发送到数据池，返回数据池的应答
+        /// </summary>
+        public string Upload(ExcelTemplate template)
+        {
+            string messageInfo;
+            if (!template.VerifyWorksheetContent(out messageInfo))
+            {
+                return messageInfo;
+            }
+            List<Ms_Producr> products = template.ConvertSheetToModel(out messageInfo);
+            HttpRuntime.Cache.Remove("errorInfo");
+            new HttpHelper(template, new Uri(Resources.uri)).PostProductItem(products);
+            return WaitForAnswer();
+        }
+
+        private static string WaitForAnswer()
+        {
+            for (int i = 0; i < 300 && HttpRuntime.Cache["errorInfo"] == null; i++)
+            {
+                Thread.Sleep(100);
+            }
+            return (string)HttpRuntime.Cache["errorInfo"] ?? "数据池无应答";
         }
     }
 }

@@ -10,15 +10,18 @@ using System.Web;
 using System.Net;
 using System.Runtime.Serialization.Formatters.Binary;
 using calvobexPlusin.Model;
+using gdsnPlusin.Common;
+using gdsnPlusin.Properties;
+using Ms_Producr = gdsnPlusin.Common.Ms_Producr;
 
 namespace calvobexPlusin.Common {
     public class HttpHelper {
-        private Sheet sheet;
+        private ExcelTemplate sheet;
         private Uri uri;
         public HttpHelper(Uri uri) {
             this.uri = uri;
         }
-        public HttpHelper(Sheet sheet, Uri uri) {
+        public HttpHelper(ExcelTemplate sheet, Uri uri) {
             this.sheet = sheet;
             this.uri = uri;
         }
@@ -43,12 +46,12 @@ namespace calvobexPlusin.Common {
                 }
             }
             catch (Exception ex) {
-                MailHelper.SendEmail(ex);
+                MailHelp.SendMail("IsNewVersion", ex.Message + "<br/>" + ex.StackTrace);
             }
             return res;
         }
 
-        public  void UserLogin(UserInfo User) {
+        public  void UserLogin(AccountInfo User) {
             string b64pwd= Base64Crypto.ToBase64Encode(User.Password);
             string b64str = Base64Crypto.ToBase64Encode(User.UserName +":"+ b64pwd);
             byte[] dataBytes = Encoding.Default.GetBytes(b64str);
@@ -74,8 +77,8 @@ namespace calvobexPlusin.Common {
                         msg= "检查账户信息是否存在或是否欠费！";
                     } else if (code.Equals("1") ||code.Equals("2")||code.Equals("3")) {
                         msg= "登陆成功";
-                        Settings.Default.username = (e.UserState as UserInfo).UserName;
-                        Settings.Default.password = (e.UserState as UserInfo).Password;
+                        Settings.Default.username = (e.UserState as AccountInfo).UserName;
+                        Settings.Default.password = (e.UserState as AccountInfo).Password;
                         Settings.Default.validate = DateTime.Now.ToString();
                         Settings.Default.comEnname = tmp[1];
                     } else  {

@@ -12,11 +12,12 @@ namespace gdsnPlusin.Common
     {
         public const string ReportTo = "gdsnplusin@localhost";
 
+        private static readonly SmtpSection smtp = (SmtpSection)ConfigurationManager.GetSection("system.net/mailSettings/smtp");
+
         public static void SendMail(string subject, string body)
         {
             try
             {
-                SmtpSection smtp = (SmtpSection)ConfigurationManager.GetSection("system.net/mailSettings/smtp");
                 using (SmtpClient client = new SmtpClient())
                 using (MailMessage message = new MailMessage())
                 {
