@@ -1,0 +1,13 @@
+namespace CALVOBEX.Torsatra.Model.V2_1 {
+    using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:ean.ucc:gdsn:2")]
+    public enum CatalogueItemStateListType {
+        /// <remarks/>
+        REGISTERED,
+    }
+}

@@ -1,0 +1,50 @@
+namespace CALVOBEX.Torsatra.Model.V2_1 {
+    using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:ean.ucc:gdsn:2")]
+    public class ChildTradeItemType : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private string quantityofNextLowerLevelTradeItemField;
+        
+        private TradeItemIdentificationType tradeItemIdentificationField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="nonNegativeInteger", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string quantityofNextLowerLevelTradeItem {
+            get {
+                return this.quantityofNextLowerLevelTradeItemField;
+            }
+            set {
+                this.quantityofNextLowerLevelTradeItemField = value;
+                this.RaisePropertyChanged("quantityofNextLowerLevelTradeItem");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public TradeItemIdentificationType tradeItemIdentification {
+            get {
+                return this.tradeItemIdentificationField;
+            }
+            set {
+                this.tradeItemIdentificationField = value;
+                this.RaisePropertyChanged("tradeItemIdentification");
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}

@@ -1,0 +1,106 @@
+namespace CALVOBEX.Torsatra.Model.V2_1 {
+    using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.unece.org/cefact/namespaces/StandardBusinessDocumentHeader")]
+    public class DocumentIdentification : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private string standardField;
+        
+        private string typeVersionField;
+        
+        private string instanceIdentifierField;
+        
+        private string typeField;
+        
+        private bool multipleTypeField;
+        
+        private System.DateTime creationDateAndTimeField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute()]
+        public string Standard {
+            get {
+                return this.standardField;
+            }
+            set {
+                this.standardField = value;
+                this.RaisePropertyChanged("Standard");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute()]
+        public string TypeVersion {
+            get {
+                return this.typeVersionField;
+            }
+            set {
+                this.typeVersionField = value;
+                this.RaisePropertyChanged("TypeVersion");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute()]
+        public string InstanceIdentifier {
+            get {
+                return this.instanceIdentifierField;
+            }
+            set {
+                this.instanceIdentifierField = value;
+                this.RaisePropertyChanged("InstanceIdentifier");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute()]
+        public string Type {
+            get {
+                return this.typeField;
+            }
+            set {
+                this.typeField = value;
+                this.RaisePropertyChanged("Type");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute()]
+        public bool MultipleType {
+            get {
+                return this.multipleTypeField;
+            }
+            set {
+                this.multipleTypeField = value;
+                this.RaisePropertyChanged("MultipleType");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute()]
+        public System.DateTime CreationDateAndTime {
+            get {
+                return this.creationDateAndTimeField;
+            }
+            set {
+                this.creationDateAndTimeField = value;
+                this.RaisePropertyChanged("CreationDateAndTime");
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}

@@ -1,0 +1,34 @@
+namespace CALVOBEX.Torsatra.Model.V2_2 {
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:ean.ucc:gdsn:2")]
+    public class NonPackageTradeItemDimensionType : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private NonPackagedSizeDimensionType[] nonPackagedSizeDimensionField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("nonPackagedSizeDimension", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public NonPackagedSizeDimensionType[] nonPackagedSizeDimension {
+            get {
+                return this.nonPackagedSizeDimensionField;
+            }
+            set {
+                this.nonPackagedSizeDimensionField = value;
+                this.RaisePropertyChanged("nonPackagedSizeDimension");
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}

@@ -1,0 +1,155 @@
+namespace CALVOBEX.Torsatra.Model.V2_3 {
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:ean.ucc:gdsn:2")]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class CatalogueItemDatesType : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private System.DateTime registrationDateField;
+        
+        private bool registrationDateFieldSpecified;
+        
+        private System.DateTime deletionDateField;
+        
+        private bool deletionDateFieldSpecified;
+        
+        private System.DateTime cancelDateField;
+        
+        private bool cancelDateFieldSpecified;
+        
+        private System.DateTime lastChangedDateField;
+        
+        private bool lastChangedDateFieldSpecified;
+        
+        private System.DateTime discontinuedDateField;
+        
+        private bool discontinuedDateFieldSpecified;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public System.DateTime registrationDate {
+            get {
+                return ModelHelper.ConvertToLongTime(this.registrationDateField);
+            }
+            set {
+                this.registrationDateField = value;
+                this.registrationDateSpecified = true;
+                this.RaisePropertyChanged("registrationDate");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool registrationDateSpecified {
+            get {
+                return this.registrationDateFieldSpecified;
+            }
+            set {
+                this.registrationDateFieldSpecified = value;
+                this.RaisePropertyChanged("registrationDateSpecified");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public System.DateTime deletionDate {
+            get {
+                return ModelHelper.ConvertToLongTime(this.deletionDateField);
+            }
+            set {
+                this.deletionDateField = value;
+                this.deletionDateSpecified = true;
+                this.RaisePropertyChanged("deletionDate");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool deletionDateSpecified {
+            get {
+                return this.deletionDateFieldSpecified;
+            }
+            set {
+                this.deletionDateFieldSpecified = value;
+                this.RaisePropertyChanged("deletionDateSpecified");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public System.DateTime cancelDate {
+            get {
+                return ModelHelper.ConvertToLongTime(this.cancelDateField);
+            }
+            set {
+                this.cancelDateField = value;
+                this.cancelDateSpecified = true;
+                this.RaisePropertyChanged("cancelDate");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool cancelDateSpecified {
+            get {
+                return this.cancelDateFieldSpecified;
+            }
+            set {
+                this.cancelDateFieldSpecified = value;
+                this.RaisePropertyChanged("cancelDateSpecified");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public System.DateTime lastChangedDate {
+            get {
+                return ModelHelper.ConvertToLongTime(this.lastChangedDateField);
+            }
+            set {
+                this.lastChangedDateField = value;
+                this.lastChangedDateSpecified = true;
+                this.RaisePropertyChanged("lastChangedDate");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool lastChangedDateSpecified {
+            get {
+                return this.lastChangedDateFieldSpecified;
+            }
+            set {
+                this.lastChangedDateFieldSpecified = value;
+                this.RaisePropertyChanged("lastChangedDateSpecified");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public System.DateTime discontinuedDate {
+            get {
+                return ModelHelper.ConvertToLongTime(this.discontinuedDateField);
+            }
+            set {
+                this.discontinuedDateField = value;
+                this.discontinuedDateSpecified = true;
+                this.RaisePropertyChanged("discontinuedDate");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool discontinuedDateSpecified {
+            get {
+                return this.discontinuedDateFieldSpecified;
+            }
+            set {
+                this.discontinuedDateFieldSpecified = value;
+                this.RaisePropertyChanged("discontinuedDateSpecified");
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}

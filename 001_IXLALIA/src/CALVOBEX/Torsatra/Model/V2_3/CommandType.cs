@@ -1,0 +1,33 @@
+namespace CALVOBEX.Torsatra.Model.V2_3 {
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:ean.ucc:2")]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class CommandType : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private AbstractCommandType commandField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("documentCommand", typeof(DocumentCommandType))]
+        public AbstractCommandType command {
+            get {
+                return this.commandField;
+            }
+            set {
+                this.commandField = value;
+                this.RaisePropertyChanged("command");
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}

@@ -1,0 +1,60 @@
+namespace CALVOBEX.Torsatra.Model.V2_3 {
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:ean.ucc:gdsn:2")]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class ProcessCapabilityInformationType : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private System.DateTime processCapabilityEffectiveStartDateTimeField;
+        
+        private System.DateTime processCapabilityEffectiveEndDateTimeField;
+        
+        private bool processCapabilityEffectiveEndDateTimeFieldSpecified;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public System.DateTime processCapabilityEffectiveStartDateTime {
+            get {
+                return ModelHelper.ConvertToLongTime(this.processCapabilityEffectiveStartDateTimeField);
+            }
+            set {
+                this.processCapabilityEffectiveStartDateTimeField = value;
+                this.RaisePropertyChanged("processCapabilityEffectiveStartDateTime");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public System.DateTime processCapabilityEffectiveEndDateTime {
+            get {
+                return ModelHelper.ConvertToLongTime(this.processCapabilityEffectiveEndDateTimeField);
+            }
+            set {
+                this.processCapabilityEffectiveEndDateTimeField = value;
+                this.processCapabilityEffectiveEndDateTimeSpecified = true;
+                this.RaisePropertyChanged("processCapabilityEffectiveEndDateTime");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool processCapabilityEffectiveEndDateTimeSpecified {
+            get {
+                return this.processCapabilityEffectiveEndDateTimeFieldSpecified;
+            }
+            set {
+                this.processCapabilityEffectiveEndDateTimeFieldSpecified = value;
+                this.RaisePropertyChanged("processCapabilityEffectiveEndDateTimeSpecified");
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}

@@ -1,0 +1,49 @@
+namespace CALVOBEX.Torsatra.Model.V2_7 {
+    using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:ean.ucc:2")]
+    public class EntityIdentificationType : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private string uniqueCreatorIdentificationField;
+        
+        private PartyIdentificationType contentOwnerField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string uniqueCreatorIdentification {
+            get {
+                return this.uniqueCreatorIdentificationField;
+            }
+            set {
+                this.uniqueCreatorIdentificationField = value;
+                this.RaisePropertyChanged("uniqueCreatorIdentification");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public PartyIdentificationType contentOwner {
+            get {
+                return this.contentOwnerField;
+            }
+            set {
+                this.contentOwnerField = value;
+                this.RaisePropertyChanged("contentOwner");
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}

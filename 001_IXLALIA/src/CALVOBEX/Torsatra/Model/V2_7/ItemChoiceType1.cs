@@ -1,0 +1,20 @@
+namespace CALVOBEX.Torsatra.Model.V2_7 {
+    using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:ean.ucc:gdsn:2", IncludeInSchema=false)]
+    public enum ItemChoiceType1 {
+        
+        /// <remarks/>
+        itemPriceTypeSegmentIdentification,
+        
+        /// <remarks/>
+        priceSynchronisationConditionIdentification,
+        
+        /// <remarks/>
+        priceSynchronisationRelationshipIdentification,
+    }
+}

@@ -1,0 +1,29 @@
+namespace CALVOBEX.Torsatra.Model.V2_7 {
+    using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:ean.ucc:gdsn:2")]
+    public enum PartyRoleListType {
+        
+        /// <remarks/>
+        BRAND_OWNER,
+        
+        /// <remarks/>
+        BUYER,
+        
+        /// <remarks/>
+        DISTRIBUTOR,
+        
+        /// <remarks/>
+        INFORMATION_PROVIDER,
+        
+        /// <remarks/>
+        MANUFACTURER_OF_GOODS,
+        
+        /// <remarks/>
+        SELLER,
+    }
+}

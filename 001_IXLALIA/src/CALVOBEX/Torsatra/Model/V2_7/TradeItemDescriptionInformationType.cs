@@ -1,0 +1,49 @@
+namespace CALVOBEX.Torsatra.Model.V2_7 {
+    using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:ean.ucc:gdsn:2")]
+    public class TradeItemDescriptionInformationType : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private string productRangeField;
+        
+        private string[] tradeItemFormDescriptionField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string productRange {
+            get {
+                return this.productRangeField;
+            }
+            set {
+                this.productRangeField = value;
+                this.RaisePropertyChanged("productRange");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("tradeItemFormDescription", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string[] tradeItemFormDescription {
+            get {
+                return this.tradeItemFormDescriptionField;
+            }
+            set {
+                this.tradeItemFormDescriptionField = value;
+                this.RaisePropertyChanged("tradeItemFormDescription");
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}
