@@ -8,15 +8,6 @@ namespace CALVOBEX.Torsatra.Model.V2_1 {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:ean.ucc:2")]
     public enum CommunicationChannelCodeListType {
         /// <remarks/>
-        EMAIL,
-        
-        /// <remarks/>
-        TELEFAX,
-        
-        /// <remarks/>
         TELEPHONE,
-        
-        /// <remarks/>
-        WEBSITE,
     }
 }

@@ -8,11 +8,5 @@ namespace CALVOBEX.Torsatra.Model.V2_3 {
     public enum ResponseStatusListType {
         
         ACCEPTED,
-        
-        MODIFIED,
-        
-        RECEIVED,
-        
-        REJECTED,
     }
 }

@@ -5,22 +5,31 @@ namespace CALVOBEX.Torsatra.Model.V2_7 {
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:ean.ucc:gdsn:2")]
-    public enum BarCodeTypeListType {
+    public class BarCodeTypeListType : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private string valueField;
         
         /// <remarks/>
-        EAN_13,
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public string Value {
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
+            }
+        }
         
-        /// <remarks/>
-        EAN_8,
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
-        /// <remarks/>
-        ITF_14,
-        
-        /// <remarks/>
-        UPC_A,
-        
-        /// <remarks/>
-        UPC_E,
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
     }
 }

@@ -9,15 +9,6 @@ namespace CALVOBEX.Torsatra.Model.V2_7 {
     public enum CommunicationChannelCodeListType {
         
         /// <remarks/>
-        EMAIL,
-        
-        /// <remarks/>
-        TELEFAX,
-        
-        /// <remarks/>
         TELEPHONE,
-        
-        /// <remarks/>
-        WEBSITE,
     }
 }

@@ -10,11 +10,5 @@ namespace CALVOBEX.Torsatra.Model.V2_7 {
         
         /// <remarks/>
         DELIVERY_DATE,
-        
-        /// <remarks/>
-        ORDER_DATE,
-        
-        /// <remarks/>
-        SHIP_DATE,
     }
 }

@@ -10,8 +10,5 @@ namespace CALVOBEX.Torsatra.Model.V2_7 {
         
         /// <remarks/>
         NEGATIVE,
-        
-        /// <remarks/>
-        POSITIVE,
     }
 }

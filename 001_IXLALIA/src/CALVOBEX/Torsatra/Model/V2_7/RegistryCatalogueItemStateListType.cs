@@ -7,5 +7,8 @@ namespace CALVOBEX.Torsatra.Model.V2_7 {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:ean.ucc:gdsn:2")]
     public enum RegistryCatalogueItemStateListType {
+        
+        /// <remarks/>
+        REGISTERED,
     }
 }

@@ -10,11 +10,5 @@ namespace CALVOBEX.Torsatra.Model.V2_7 {
         
         /// <remarks/>
         ACCEPTED,
-        
-        /// <remarks/>
-        MODIFIED,
-        
-        /// <remarks/>
-        REJECTED,
     }
 }

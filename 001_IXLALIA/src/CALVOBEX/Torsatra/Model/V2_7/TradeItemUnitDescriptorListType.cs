@@ -5,28 +5,31 @@ namespace CALVOBEX.Torsatra.Model.V2_7 {
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:ean.ucc:gdsn:2")]
-    public enum TradeItemUnitDescriptorListType {
+    public class TradeItemUnitDescriptorListType : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private string valueField;
         
         /// <remarks/>
-        BASE_UNIT_OR_EACH,
+        [System.Xml.Serialization.XmlTextAttribute()]
+        public string Value {
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+                this.RaisePropertyChanged("Value");
+            }
+        }
         
-        /// <remarks/>
-        CASE,
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
-        /// <remarks/>
-        DISPLAY_SHIPPER,
-        
-        /// <remarks/>
-        MIXED_MODULE,
-        
-        /// <remarks/>
-        PACK_OR_INNER_PACK,
-        
-        /// <remarks/>
-        PALLET,
-        
-        /// <remarks/>
-        TRANSPORT_LOAD,
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
     }
 }
