@@ -260,6 +260,7 @@ namespace CALVOBEX.Torsatra.Model.V2_7
             set
             {
                 this.packagingMaterialLaunchDateTimeField = value;
+                this.packagingMaterialLaunchDateTimeSpecified = true;
                 this.RaisePropertyChanged("packagingMaterialLaunchDateTime");
             }
         }
