@@ -95,6 +95,16 @@ namespace Tests
             string message;
             var products = Sheets.AddIn.ReadSheet(Sheets.Template("hongkong", 3, 77, "16901234000204"), out message);
             Assert.Empty(products);
+            Assert.Equal("第3行，子项GTIN与本行GTIN相同，请检查！", message);
+        }
+
+        [Fact]
+        public void HongkongRowWithRepeatedChildEndsTheSheet()
+        {
+            string message;
+            var products = Sheets.AddIn.ReadSheet(Sheets.Template("hongkong", 3, 77, "6901234000207"), out message);
+            Assert.Empty(products);
+            Assert.StartsWith("第3行读取失败：", message);
         }
 
         [Fact]

@@ -291,6 +291,7 @@ namespace gdsnPlusin.Common
                 if (GetCellValue(y, 75).ToString().Trim() == item.ItemLabel || GetCellValue(y, 77).ToString().Trim() == item.ItemLabel||
                     GetCellValue(y, 79).ToString().Trim() == item.ItemLabel || GetCellValue(y, 81).ToString().Trim() == item.ItemLabel)
                 {
+                    messageInfo = "第" + y + "行，子项GTIN与本行GTIN相同，请检查！";
                     return null;
                 }
                 item.ChildrenTradeItems = new Dictionary<string, string>();
@@ -337,8 +338,10 @@ namespace gdsnPlusin.Common
                 item.WalMartShelfLifeDays = GetCellValue(y, 101).ToString().Trim();                
 
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                messageInfo = "第" + y + "行读取失败：" + ex.Message;
+                return null;
                 
                
             }
