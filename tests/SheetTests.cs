@@ -72,7 +72,9 @@ namespace Tests
             Directory.CreateDirectory(dir);
             int before = Directory.GetFiles(dir).Count(f => File.ReadAllText(f).Contains("Subject: GetMs_ProducrModel"));
             string message;
-            Sheets.AddIn.ReadSheet(Sheets.Template("china", 3, 63, "two"), out message);
+            var products = Sheets.AddIn.ReadSheet(Sheets.Template("china", 3, 63, "two"), out message);
+            Assert.Empty(products);
+            Assert.Equal("第3行数据转换出错，请检查！", message);
             Assert.Equal(before + 1, Directory.GetFiles(dir).Count(f => File.ReadAllText(f).Contains("Subject: GetMs_ProducrModel")));
         }
 

@@ -373,6 +373,7 @@ namespace gdsnPlusin.Common
                         && (model.ItemLabel != model.PalletLabel || String.IsNullOrEmpty(model.PalletLabel))
                         && (model.PackageLabel != model.CartonLabel || String.IsNullOrEmpty(model.CartonLabel))))
                     {
+                        messageInfo = "第" + y + "行 单品、中包、外箱、托盘编码不能重复，请检查！";
                         model = null;
                     }
                 }
@@ -386,6 +387,8 @@ namespace gdsnPlusin.Common
             catch (Exception ex)
             {
                 MailHelp.SendMail("GetMs_ProducrModel(int y,int colsLength)", ex.Message + "<br/>" + ex.StackTrace);
+                messageInfo = "第" + y + "行数据转换出错，请检查！";
+                model = null;
             }
             return model;
         }
