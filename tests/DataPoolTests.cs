@@ -100,6 +100,7 @@ namespace Tests
             using (DataPoolServer server = Start(AddInVersion))
             {
                 Assert.StartsWith("第4行，第I列“XX”包装类型填写有误", Sheets.AddIn.Upload(Sheets.Template("china", 4, 9, "XX")));
+                Assert.Equal("第3行，子项GTIN与本行GTIN相同，请检查！", Sheets.AddIn.Upload(Sheets.Template("hongkong", 3, 77, "16901234000204")));
                 Assert.Null(server.Received);
             }
         }

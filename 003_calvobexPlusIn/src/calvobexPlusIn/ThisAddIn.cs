@@ -114,6 +114,10 @@ namespace calvobexPlusin
                 return messageInfo;
             }
             List<Ms_Producr> products = template.ConvertSheetToModel(out messageInfo);
+            if (messageInfo != "")
+            {
+                return messageInfo;
+            }
             HttpRuntime.Cache.Remove("errorInfo");
             new HttpHelper(template, new Uri(Resources.uri)).PostProductItem(products);
             return WaitForAnswer();
