@@ -19,7 +19,6 @@ namespace gdsnPlusin.Common
         public override bool VerifyWorksheetContent(out string messageInfo)
         {
             bool result = false;
-            Worksheet omodelWs = this.sheet;
             int rowsCount = GetEffectRowsCount();
             int colIndex; //定位列用
             List<int> dateTypeIndex = new List<int> { 23 };

@@ -64,7 +64,7 @@ namespace gdsnPlusin.Common
             char[] chars = column.ToUpper().ToCharArray();
             for (int i = 0; i < chars.Length; i++)
             {
-                index += ((int)chars[i] - (int)'A' + 1) * (int)Math.Pow(26, chars.Length - i - 1);
+                index += (chars[i] - 'A' + 1) * (int)Math.Pow(26, chars.Length - i - 1);
             }
             return index;
         } 
@@ -92,8 +92,8 @@ namespace gdsnPlusin.Common
                     index--;
                 }
 
-                column = ((char)(index % 26 + (int)'A')).ToString() + column;
-                index = (int)((index - index % 26) / 26);
+                column = ((char)(index % 26 + 'A')).ToString() + column;
+                index = (index - index % 26) / 26;
             } while (index > 0);
 
             return column;
@@ -163,8 +163,7 @@ namespace gdsnPlusin.Common
 
         public object GetCellValue(int rowIndex, int colIndex)
         {
-            object result = null;
-            result = sheet.Cells[rowIndex, colIndex].Value2;
+            object result = sheet.Cells[rowIndex, colIndex].Value2;
 
             if (result == null)
                 return "";

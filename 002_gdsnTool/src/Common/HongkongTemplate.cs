@@ -23,7 +23,6 @@ namespace gdsnPlusin.Common
         {
             messageInfo = "";
             bool flag = false;
-            Microsoft.Office.Interop.Excel.Worksheet worksheet = sheet;
             var count = GetEffectRowsCount();
             int col = 0;
             List<int> dateTimeCheckType = new List<int>() { 13,14 };
@@ -417,8 +416,7 @@ namespace gdsnPlusin.Common
         /// <returns></returns>
         public object GetCellValue(int rowIndex, int colIndex)
         {//此处注意下Value2和Value的类型区别
-            object cellValue = null;
-            cellValue = sheet.Cells[rowIndex, colIndex].Value2;
+            object cellValue = sheet.Cells[rowIndex, colIndex].Value2;
             if (cellValue == null)
                 return "";
             else
@@ -427,8 +425,7 @@ namespace gdsnPlusin.Common
 
         public static object GetCellValue(Microsoft.Office.Interop.Excel.Worksheet ws, int rowIndex, int colIndex)
         {//此处注意下Value2和Value的类型区别
-            object cellValue = null;
-            cellValue = ws.Cells[rowIndex, colIndex].Value2;
+            object cellValue = ws.Cells[rowIndex, colIndex].Value2;
             if (cellValue == null)
                 return "";
             else

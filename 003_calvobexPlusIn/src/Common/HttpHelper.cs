@@ -54,7 +54,6 @@ namespace calvobexPlusin.Common {
         public  void UserLogin(AccountInfo User) {
             string b64pwd= Base64Crypto.ToBase64Encode(User.Password);
             string b64str = Base64Crypto.ToBase64Encode(User.UserName +":"+ b64pwd);
-            byte[] dataBytes = Encoding.Default.GetBytes(b64str);
           
             WebClient wc = new WebClient();
             wc.DownloadDataCompleted += new DownloadDataCompletedEventHandler(client_DownloadDataCompleted);
