@@ -487,15 +487,15 @@ namespace gdsnPlusin.Common
             int[] arrDate = { 24, 25 }; //时间日期类型
             int[] arrYON = { 17, 18, 19, 20, 21, 22, 23, 42, 43, 44, 45, 46, 47 }; //值只能是是或否
             int[] arrZNum = {1, 5, 6, 34, 36 };//值为正整数
-            int a = arrNum.ToList<int>().Find(param => param == y);
-            int b = arrChar.ToList<int>().Find(param => param == y);
-            int c = arrDate.ToList<int>().Find(param => param == y);
-            int d = arrYON.ToList<int>().Find(param => param == y);
-            int e = arrZNum.ToList<int>().Find(param => param == y);
+            int numberColumn = arrNum.ToList<int>().Find(param => param == y);
+            int textColumn = arrChar.ToList<int>().Find(param => param == y);
+            int dateColumn = arrDate.ToList<int>().Find(param => param == y);
+            int yesNoColumn = arrYON.ToList<int>().Find(param => param == y);
+            int integerColumn = arrZNum.ToList<int>().Find(param => param == y);
 
             object o = this.GetCellValue(x, y);
             string s = o.ToString().Trim();
-            if (a > 0)//在数组中，必须为数字(小数也可以)
+            if (numberColumn > 0)//在数组中，必须为数字(小数也可以)
             {
                 float tem = 0;
                 if (float.TryParse(s, out tem))
@@ -507,7 +507,7 @@ namespace gdsnPlusin.Common
                     bResult = false;
                 }
             }
-            else if (b > 0)//在数组中，必须为字符串（数字也可以），并且长度不能超过35
+            else if (textColumn > 0)//在数组中，必须为字符串（数字也可以），并且长度不能超过35
             {
                 if (s.Length > 0 && s.Length < 36)
                 {
@@ -518,7 +518,7 @@ namespace gdsnPlusin.Common
                     bResult = false;
                 }
             }
-            else if (c > 0)//在数组中，必须为时间类型
+            else if (dateColumn > 0)//在数组中，必须为时间类型
             {
                 DateTime temp;
                 if (DateTime.TryParse(s, out temp))
@@ -530,7 +530,7 @@ namespace gdsnPlusin.Common
                     bResult = false;
                 }
             }
-            else if (d > 0)//在数组中，必须为yes或no
+            else if (yesNoColumn > 0)//在数组中，必须为yes或no
             {
                 string temp = s.ToLower();
                 if (temp == "是" || temp == "否" || temp == "yes" || temp == "no" || temp == "true" || temp == "false"||temp=="无"||temp=="有")
@@ -542,7 +542,7 @@ namespace gdsnPlusin.Common
                     bResult = false;
                 }
             }
-            else if (e > 0)
+            else if (integerColumn > 0)
             {
                 Regex r = new Regex("^\\d+$");//校验是否为正整数
                 if (r.IsMatch(s))
