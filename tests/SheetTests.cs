@@ -52,6 +52,7 @@ namespace Tests
             Assert.Equal("5.500", cup.ItemHeigth);
             Assert.Equal("INH", cup.CodePackageHeigth);
             Assert.Equal("Packing", cup.PackingType);
+            Assert.Equal(new[] { "true", "false", "true" }, new[] { cup.CodePatent, cup.CodeConsumers, cup.CodeSpecial });
             Assert.Null(products[1].PackageLabel);
             Assert.Null(products[1].PalletLabel);
         }

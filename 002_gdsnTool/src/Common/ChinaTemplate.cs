@@ -248,7 +248,7 @@ namespace gdsnPlusin.Common
                         model.CodePatent = ConvertToBool(GetCellValue(y, 37).ToString().Trim());
                         model.CodeWood = ConvertToBool(GetCellValue(y, 38).ToString().Trim());
                         model.CodeConsumers = ConvertToBool(GetCellValue(y, 39).ToString().Trim());
-                        model.CodeConsumers = ConvertToBool(GetCellValue(y, 40).ToString().Trim());
+                        model.CodeSpecial = ConvertToBool(GetCellValue(y, 40).ToString().Trim());
                         model.CodeSecurity = ConvertToBool(GetCellValue(y, 41).ToString().Trim());
                         if (model.CodeSecurity == "true")//如果有防盗标签 需要有防盗类型 防盗具体位置
                         {
