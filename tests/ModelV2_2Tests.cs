@@ -80,6 +80,7 @@ namespace Tests
                     catalogueItemConfirmationIdentification = Id("CIC-1"), catalogueItemReference = reference,
                     catalogueItemConfirmationState = new CatalogueItemConfirmationStateType { recipientGLN = "G3", state = SynchronisationConfirmationStateEnumeration.SYNCHRONISED },
                     catalogueItemConfirmationStatusDetail = new[] { new CatalogueItemConfirmationStatusDetailType { confirmationStatusCatalogueItem = reference, catalogueItemConfirmationStatus = new[] { new CatalogueItemConfirmationStatusType { confirmationStatusCode = "CIC100" } } } },
+                    extension = new ExtensionType(),
                 },
                 new RegistryPartyDataDumpType
                 {
@@ -105,6 +106,8 @@ namespace Tests
             var writer = new StringWriter();
             serializer.Serialize(writer, message);
             var back = (MessageType)serializer.Deserialize(new StringReader(writer.ToString()));
+            string cicXml = writer.ToString().Substring(writer.ToString().IndexOf("<catalogueItemConfirmationIdentification"));
+            Assert.True(cicXml.IndexOf("<catalogueItemConfirmationStatusDetail") < cicXml.IndexOf("<extension"), "the extension comes last");
 
             Assert.Equal(5, back.Any.Length);
             var command = (DocumentCommandType)((TransactionType)back.Any[0]).command[0].command;

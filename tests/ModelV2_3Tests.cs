@@ -139,6 +139,14 @@ namespace Tests
         }
 
         [Fact]
+        public void ConfirmationWritesItsExtensionLast()
+        {
+            var writer = new StringWriter();
+            new XmlSerializer(typeof(CatalogueItemConfirmationType)).Serialize(writer, new CatalogueItemConfirmationType { catalogueItemConfirmationStatusDetail = new[] { new CatalogueItemConfirmationStatusDetailType() }, extension = new ExtensionType() });
+            Assert.True(writer.ToString().IndexOf("<catalogueItemConfirmationStatusDetail") < writer.ToString().IndexOf("<extension"), writer.ToString());
+        }
+
+        [Fact]
         public void EveryRootClassOfVersion2_3ConstructsASerializer()
         {
             var roots = typeof(StandardBusinessDocument).Assembly.GetTypes()

@@ -67,18 +67,6 @@ namespace CALVOBEX.Torsatra.Model.V2_2 {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public ExtensionType extension {
-            get {
-                return this.extensionField;
-            }
-            set {
-                this.extensionField = value;
-                this.RaisePropertyChanged("extension");
-            }
-        }
-        
-        /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("catalogueItemConfirmationStatusDetail", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public CatalogueItemConfirmationStatusDetailType[] catalogueItemConfirmationStatusDetail {
             get {
@@ -87,6 +75,18 @@ namespace CALVOBEX.Torsatra.Model.V2_2 {
             set {
                 this.catalogueItemConfirmationStatusDetailField = value;
                 this.RaisePropertyChanged("catalogueItemConfirmationStatusDetail");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public ExtensionType extension {
+            get {
+                return this.extensionField;
+            }
+            set {
+                this.extensionField = value;
+                this.RaisePropertyChanged("extension");
             }
         }
     }

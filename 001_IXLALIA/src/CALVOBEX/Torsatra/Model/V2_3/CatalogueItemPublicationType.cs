@@ -301,18 +301,6 @@ namespace CALVOBEX.Torsatra.Model.V2_3 {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public ExtensionType extension {
-            get {
-                return this.extensionField;
-            }
-            set {
-                this.extensionField = value;
-                this.RaisePropertyChanged("extension");
-            }
-        }
-        
-        /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("catalogueItemConfirmationStatusDetail", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public CatalogueItemConfirmationStatusDetailType[] catalogueItemConfirmationStatusDetail {
             get {
@@ -321,6 +309,18 @@ namespace CALVOBEX.Torsatra.Model.V2_3 {
             set {
                 this.catalogueItemConfirmationStatusDetailField = value;
                 this.RaisePropertyChanged("catalogueItemConfirmationStatusDetail");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public ExtensionType extension {
+            get {
+                return this.extensionField;
+            }
+            set {
+                this.extensionField = value;
+                this.RaisePropertyChanged("extension");
             }
         }
     }
